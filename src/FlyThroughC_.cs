@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class FlyThrough : MonoBehaviour
 {
+    public float lookSpeed, moveSpeed;
+    private float rotationX, rotationY;
+
     public FlyThrough()
     {
         lookSpeed = 15f;
@@ -23,7 +26,7 @@ public partial class FlyThrough : MonoBehaviour
         // and never rolls.
         this.transform.localRotation *= Quaternion.AngleAxis(rotationY, Vector3.left);
 
-        // Movement is per frame with no deltaTime, so speed depends on frame rate.
+        float moveSpeed = this.moveSpeed * Time.deltaTime;
         this.transform.position += this.transform.forward * moveSpeed * Input.GetAxis("Vertical");
         this.transform.position += this.transform.right * moveSpeed * Input.GetAxis("Horizontal");
     }
